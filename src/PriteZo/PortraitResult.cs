@@ -1,0 +1,12 @@
+using Newtonsoft.Json;
+using System.CodeDom.Compiler;
+
+namespace PriteZo
+{
+    [GeneratedCode("NJsonSchema", "10.0.22.0 (Newtonsoft.Json v11.0.0.0)")]
+    public class PortraitResult
+    {
+        [JsonProperty("portrait", Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
+        public string portrait { get; set; }
+    }
+}

@@ -1,23 +1,5 @@
 using Solrotia.Cognitec.Core.Models;
 using PriteZo.Models;
-using PriteZo.Models.Blanco_Models;
-using PriteZo.Models.Blanco_Models_BearerToken;
-using PriteZo.Models.Blanco_Models_FilteredPortraits;
-using PriteZo.Models.Example_Body;
-using PriteZo.Models.Example_CaseProperties_Response;
-using PriteZo.Models.Example_GetRecentCaseCommands;
-using PriteZo.Models.Example_GetRecentCaseResponse;
-using PriteZo.Models.Example_IDENITFY_Response;
-using PriteZo.Models.Example_Response;
-using PriteZo.Models.Example_Response_Success;
-using PriteZo.Models.Example_SuccessfullResposen.Add_Case;
-using PriteZo.Models.Example_SuccessfullResposen.Add_Portrait;
-using PriteZo.Models.Example_SuccessfullResposen.Assess_Portrait;
-using PriteZo.Models.Example_SuccessfullResposen.Bearer_Token;
-using PriteZo.Models.Example_SuccessfullResposen.Case_properties_of_case_id;
-using PriteZo.Models.Example_SuccessfullResposen.OneToOne;
-using PriteZo.Models.Example_Sync_Progress;
-using PriteZo.Models.Update_Case;
 using static System.Net.Mime.MediaTypeNames;
 
 namespace PriteZo

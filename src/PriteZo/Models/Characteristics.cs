@@ -29,11 +29,7 @@ namespace PriteZo.Models
         public double right_eye_tinted { get; set; }
         public double left_eye_tinted { get; set; }
         public double exposure { get; set; }
-        /// <summary>
-        /// Declared int while the neighbouring quality measures are double, so a fractional JSON
-        /// value here fails to bind.
-        /// </summary>
-        public int gray_scale_densityosure { get; set; }
+        public double gray_scale_densityosure { get; set; }
         public double natural_skin_color { get; set; }
         public double hotspots { get; set; }
         public double background_uniformity { get; set; }

@@ -148,8 +148,10 @@ app.MapGet("/records/{caseid}", (string caseid) => WithCase(caseid, c => c.Recor
 app.MapPost("/cases/recent", async (HttpRequest request) =>
 {
     var query = await Read<GetRecentCase>(request);
-    var result = query.CaseIds.Where(id => cases.TryGetValue(id, out var c) && c.Properties.GetValueOrDefault("customername") == query.CustomerName)
-        .Select(id => ToResult(id, cases[id])).ToList();
+    var result = (from id in query.CaseIds
+                  let c = cases.GetValueOrDefault(id)
+                  where c != null && c.Properties.GetValueOrDefault("customername") == query.CustomerName
+                  select ToResult(id, c)).ToList();
     return Json(new GetRecentCaseSuccessfullResponse { Result = result, Message = result.Count + " cases", Status = true });
 });
 

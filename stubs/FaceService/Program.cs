@@ -110,7 +110,7 @@ app.MapPost("/portraits/assess", async (HttpRequest request) =>
     var density = image.Select(b => b / 255.0).DefaultIfEmpty(0).Average();
     return Json(new PortraitAssessmentResult
     {
-        characteristics = new Characteristics { number_of_faces = faces, gray_scale_densityosure = density, exposure = density },
+        characteristics = new Characteristics { number_of_faces = faces, gray_scale_density = density, exposure = density },
         iso_compliance = new IsoCompliance { only_one_face_visible = faces == 1, is_compliant = faces == 1 },
         features = new Features(),
     });

@@ -158,7 +158,7 @@ namespace PriteZo.Tests
             var client = Client();
             var result = await client.AssessPortraitCharacteristicsOfaPortraitAsync(await SignInAsync(client), new byte[] { 0, 255, 255 });
 
-            Assert.Equal(2.0 / 3.0, result.characteristics.gray_scale_densityosure, 10);
+            Assert.Equal(2.0 / 3.0, result.characteristics.gray_scale_density, 10);
             Assert.Equal(1, result.characteristics.number_of_faces);
             Assert.True(result.iso_compliance.is_compliant);
         }

@@ -29,7 +29,7 @@ namespace PriteZo.Models
         public double right_eye_tinted { get; set; }
         public double left_eye_tinted { get; set; }
         public double exposure { get; set; }
-        public double gray_scale_densityosure { get; set; }
+        public double gray_scale_density { get; set; }
         public double natural_skin_color { get; set; }
         public double hotspots { get; set; }
         public double background_uniformity { get; set; }

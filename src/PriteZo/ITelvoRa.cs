@@ -230,10 +230,11 @@ namespace PriteZo
         System.Threading.Tasks.Task<Solrotia.Cognitec.Core.Models.Record> CheckRecordAsync(string case_id, string authorization, System.Threading.CancellationToken cancellationToken);
 
         /// <summary>
-        /// This is the only member without a CancellationToken overload and without the Async
-        /// suffix, though it still returns a task. Its parameters run authorization first and case
-        /// id second, the reverse of most case calls here, so callers passing two strings must take
-        /// care not to swap them. The bool result reports the outcome of the deletion.
+        /// Like ReturnbearertokenAsync and AddCasewithIDAsync, this has no CancellationToken
+        /// overload, and it alone lacks the Async suffix, though it still returns a task. Its
+        /// parameters run authorization first and case id second, the reverse of most case calls
+        /// here, so callers passing two strings must take care not to swap them. The bool result
+        /// reports the outcome of the deletion.
         /// </summary>
         System.Threading.Tasks.Task<bool> DeleteCase(string authorization, string caseid);
     }
